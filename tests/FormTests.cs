@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -95,6 +96,17 @@ namespace Numeral_Base_Switcher_Simple.Tests
                 Assert.Equal(form.Height, form.MinimumSize.Height);
                 Assert.Equal(form.Height, form.MaximumSize.Height);
                 Assert.True(form.MinimumSize.Width < form.MaximumSize.Width);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsVersionAndDisclaimer()
+        {
+            using (var about = new About())
+            {
+                Assert.Equal("Version: 1.0.0.0", Find<Label>(about, "lbVersion").Text);
+                Assert.Equal(new ComponentResourceManager(typeof(About)).GetString("lbDisclaimer.Text"), Find<Label>(about, "lbDisclaimer").Text);
+                Assert.Contains("warranty", Find<Label>(about, "lbDisclaimer").Text);
             }
         }
     }
