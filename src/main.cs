@@ -47,28 +47,31 @@ namespace Numeral_Base_Switcher_Simple
         {
             // base1 and base2 record the base the text is currently written in. The text is parsed
             // with that old base before the new base is stored. For example, "255" in base 10
-            // becomes "ff" in base 16. If parsing fails, the base and MaxLength stay unchanged.
-            if ((sender == cmbBase1) && (Convert.ToString(entValue1.Text) != ""))
+            // becomes "ff" in base 16. If parsing fails, the text is kept and checked in the new
+            // base. The new base and its MaxLength are stored either way, even for an empty field.
+            if (sender == cmbBase1)
             {
                 try
                 {
                     // Setting Text raises TextChanged, which runs calc again for entValue1 and
                     // refreshes entValue2.
-                    entValue1.Text = Convert.ToString(Convert.ToInt64(entValue1.Text, base1), Convert.ToInt16(cmbBase1.Text));
-                    base1 = Convert.ToInt16(cmbBase1.Text);
-                    entValue1.MaxLength = (short)maxLengths.GetValue(cmbBase1.SelectedIndex);
+                    if (Convert.ToString(entValue1.Text) != "")
+                        entValue1.Text = Convert.ToString(Convert.ToInt64(entValue1.Text, base1), Convert.ToInt16(cmbBase1.Text));
                 }
-                catch { }
+                catch { calc(entValue1, e); }
+                base1 = Convert.ToInt16(cmbBase1.Text);
+                entValue1.MaxLength = (short)maxLengths.GetValue(cmbBase1.SelectedIndex);
             }
-            else if ((sender == cmbBase2) && (Convert.ToString(entValue2.Text) != ""))
+            else if (sender == cmbBase2)
             {
                 try
                 {
-                    entValue2.Text = Convert.ToString(Convert.ToInt64(entValue2.Text, base2), Convert.ToInt16(cmbBase2.Text));
-                    base2 = Convert.ToInt16(cmbBase2.Text);
-                    entValue2.MaxLength = (short)maxLengths.GetValue(cmbBase2.SelectedIndex);
+                    if (Convert.ToString(entValue2.Text) != "")
+                        entValue2.Text = Convert.ToString(Convert.ToInt64(entValue2.Text, base2), Convert.ToInt16(cmbBase2.Text));
                 }
-                catch { }
+                catch { calc(entValue2, e); }
+                base2 = Convert.ToInt16(cmbBase2.Text);
+                entValue2.MaxLength = (short)maxLengths.GetValue(cmbBase2.SelectedIndex);
             }
             else if ((sender == entValue1) && (Convert.ToString(entValue1.Text) != ""))
             {

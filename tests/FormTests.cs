@@ -85,6 +85,19 @@ namespace Numeral_Base_Switcher_Simple.Tests
                 Assert.Equal("377", entry.Text);
                 Assert.Equal(22, entry.MaxLength);
                 Assert.Equal(otherValue, Find<TextBox>(form, "entValue" + other).Text);
+
+                entry.Text = "";
+                combo.SelectedIndex = 3;
+                Assert.Equal(17, entry.MaxLength);
+                entry.Text = "ff";
+                combo.SelectedIndex = 2;
+                Assert.Equal("255", entry.Text);
+
+                entry.Text = "ff";
+                combo.SelectedIndex = 3;
+                Assert.Equal("ff", entry.Text);
+                Assert.Equal("", Provider(form, "errValue" + side).GetError(entry));
+                Assert.Equal(otherValue, Find<TextBox>(form, "entValue" + other).Text);
             }
         }
 
