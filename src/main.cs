@@ -55,7 +55,7 @@ namespace Numeral_Base_Switcher_Simple
                 {
                     // Setting Text raises TextChanged, which runs calc again for entValue1 and
                     // refreshes entValue2.
-                    if (Convert.ToString(entValue1.Text) != "")
+                    if (entValue1.Text != "")
                         entValue1.Text = Convert.ToString(Convert.ToInt64(entValue1.Text, base1), Convert.ToInt16(cmbBase1.Text));
                 }
                 catch { calc(entValue1, e); }
@@ -66,14 +66,14 @@ namespace Numeral_Base_Switcher_Simple
             {
                 try
                 {
-                    if (Convert.ToString(entValue2.Text) != "")
+                    if (entValue2.Text != "")
                         entValue2.Text = Convert.ToString(Convert.ToInt64(entValue2.Text, base2), Convert.ToInt16(cmbBase2.Text));
                 }
                 catch { calc(entValue2, e); }
                 base2 = Convert.ToInt16(cmbBase2.Text);
                 entValue2.MaxLength = (short)maxLengths.GetValue(cmbBase2.SelectedIndex);
             }
-            else if ((sender == entValue1) && (Convert.ToString(entValue1.Text) != ""))
+            else if ((sender == entValue1) && (entValue1.Text != ""))
             {
                 try
                 {
@@ -93,7 +93,7 @@ namespace Numeral_Base_Switcher_Simple
                 // Editing one field clears any stale error on the other field.
                 errValue2.Clear();
             }
-            else if ((sender == entValue2) && (Convert.ToString(entValue2.Text) != ""))
+            else if ((sender == entValue2) && (entValue2.Text != ""))
             {
                 try
                 {
