@@ -60,7 +60,7 @@ namespace Numeral_Base_Switcher_Simple
                 }
                 catch { calc(entValue1, e); }
                 base1 = Convert.ToInt16(cmbBase1.Text);
-                entValue1.MaxLength = (short)maxLengths.GetValue(cmbBase1.SelectedIndex);
+                entValue1.MaxLength = maxLengths[cmbBase1.SelectedIndex];
             }
             else if (sender == cmbBase2)
             {
@@ -71,7 +71,7 @@ namespace Numeral_Base_Switcher_Simple
                 }
                 catch { calc(entValue2, e); }
                 base2 = Convert.ToInt16(cmbBase2.Text);
-                entValue2.MaxLength = (short)maxLengths.GetValue(cmbBase2.SelectedIndex);
+                entValue2.MaxLength = maxLengths[cmbBase2.SelectedIndex];
             }
             else if ((sender == entValue1) && (entValue1.Text != ""))
             {
